@@ -1,0 +1,27 @@
+using System;
+
+namespace Garretor.Dispenser.Entities.Reports
+{
+    public class ProductionReportModel
+    {
+        public int? RowNum { get; set; }
+        /// <summary>
+        /// Initializers run at construction, so date and time are fixed when the row object is
+        /// created, formatted from local time, not when it is written out.
+        /// </summary>
+        public string CurrentDate { get; set; } = DateTime.Now.ToString("yyyyMMdd");
+        /// <summary>
+        /// Read separately from CurrentDate, so a row built across midnight can pair the old date
+        /// with the new time.
+        /// </summary>
+        public string CurrentTime { get; set; } = DateTime.Now.ToString("HHmm");
+        public int ResultOK { get; set; } = 0;
+        public int ResultNG { get; set; } = 0;
+        public double Yield { get; set; } = 0;
+        public TimeSpan UpStreamWait { get; set; } = new TimeSpan();
+        public TimeSpan DownStreamWait { get; set; } = new TimeSpan();
+        public TimeSpan IdleTime { get; set; } = new TimeSpan();
+        public TimeSpan RunningTime { get; set; } = new TimeSpan();
+        public double Efficency { get; set; } = 0;
+    }
+}
