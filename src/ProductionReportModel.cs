@@ -6,15 +6,15 @@ namespace Garretor.Dispenser.Entities.Reports
     {
         public int? RowNum { get; set; }
         /// <summary>
-        /// Initializers run at construction, so date and time are fixed when the row object is
+        /// The constructor reads the clock once, so date and time are fixed when the row object is
         /// created, formatted from local time, not when it is written out.
         /// </summary>
-        public string CurrentDate { get; set; } = DateTime.Now.ToString("yyyyMMdd");
+        public string CurrentDate { get; set; }
         /// <summary>
-        /// Read separately from CurrentDate, so a row built across midnight can pair the old date
+        /// Read once with CurrentDate, so a row built across midnight never pairs the old date
         /// with the new time.
         /// </summary>
-        public string CurrentTime { get; set; } = DateTime.Now.ToString("HHmm");
+        public string CurrentTime { get; set; }
         public int ResultOK { get; set; } = 0;
         public int ResultNG { get; set; } = 0;
         public double Yield { get; set; } = 0;
@@ -23,5 +23,12 @@ namespace Garretor.Dispenser.Entities.Reports
         public TimeSpan IdleTime { get; set; } = new TimeSpan();
         public TimeSpan RunningTime { get; set; } = new TimeSpan();
         public double Efficency { get; set; } = 0;
+
+        public ProductionReportModel()
+        {
+            DateTime now = DateTime.Now;
+            CurrentDate = now.ToString("yyyyMMdd");
+            CurrentTime = now.ToString("HHmm");
+        }
     }
 }
